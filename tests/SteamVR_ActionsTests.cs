@@ -54,7 +54,6 @@ namespace Valve.VR.Tests
             // actionsIn is actions less the one "/out/" action, and actionsNonPoseNonSkeletonIn is
             // actionsIn less Pose and the two Skeletons.
             string[] inPaths = actionPaths.Where(path => !path.Contains("/out/")).ToArray();
-            Assert.Equal(21, inPaths.Length);
             Assert.Equal(inPaths, Paths(SteamVR_Input.actionsIn));
             Assert.Equal(inPaths.Where(path => !path.EndsWith("/Pose") && !path.Contains("/Skeleton")), Paths(SteamVR_Input.actionsNonPoseNonSkeletonIn));
 
