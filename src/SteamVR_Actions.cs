@@ -546,8 +546,8 @@ namespace Valve.VR
         /// </summary>
         private static void PreInitActions()
         {
-            // Every p_ field is assigned here and nowhere else. Until this method runs, every
-            // public getter for an action dereferences null.
+            // Every action's p_ field is assigned here and nowhere else. Until this method runs,
+            // every public getter for an action dereferences null.
             p_default_InteractUI = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/InteractUI");
             p_default_Teleport = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/Teleport");
             p_default_GrabPinch = SteamVR_Action.Create<SteamVR_Action_Boolean>("/actions/default/in/GrabPinch");
@@ -629,8 +629,8 @@ namespace Valve.VR
         
         /// <summary>
         /// Entry point that registers all three sets and their 22 actions with SteamVR_Input. The
-        /// five steps run in a fixed order, and each step relies on the fields or arrays filled by
-        /// the one before it.
+        /// six steps run in a fixed order, since later steps rely on the fields and arrays that
+        /// earlier ones fill.
         /// </summary>
         public static void PreInitialize()
         {
@@ -643,7 +643,7 @@ namespace Valve.VR
             // assigns it.
             PreInitActions();
             InitializeActionArrays();
-            // The action dictionaries are built only after every typed array below has been
+            // The action dictionaries are built only after every typed array above has been
             // assigned.
             SteamVR_Input.PreinitializeActionDictionaries();
             // This runs last, once both the set and the action dictionaries exist.
